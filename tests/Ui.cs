@@ -30,6 +30,7 @@ namespace MBAACC_Keyboard_Config.Tests
             {
                 try { Environment.CurrentDirectory = dir; body(dir); }
                 catch (Exception e) { error = e; }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
