@@ -84,17 +84,14 @@ namespace MBAACC_Keyboard_Config.Tests
         {
             Ui.Run(dir =>
             {
-                MainForm form = new MainForm(Offset, Ui.MakeFile(Path.Combine(dir, "game.exe"), 1392640));
-                form.Show();
+                MainForm form = Load(Ui.MakeFile(Path.Combine(dir, "game.exe"), 1392640));
                 int[] order = { 1, 0, 2, 3, 4, 5, 6, 7, 8, 9 };
                 for (int player = 0; player < 20; player += 10)
                     for (int i = 0; i < 9; i++)
                     {
                         Ui.Call(Box(form, player + order[i]), "OnKeyUp", new KeyEventArgs(Keys.W));
-                        Application.DoEvents();
                         Assert.True(Box(form, player + order[i + 1]).Focused, "after " + Box(form, player + order[i]).Name);
                     }
-                form.Close();
             });
         }
 

@@ -47,10 +47,10 @@ namespace MBAACC_Keyboard_Config.Tests
             return (T)o.GetType().GetField(field, Private).GetValue(o);
         }
 
-        public static object Call(object o, string method, params object[] args)
+        public static void Call(object o, string method, params object[] args)
         {
-            try { return o.GetType().GetMethod(method, Private).Invoke(o, args); }
-            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+            try { o.GetType().GetMethod(method, Private).Invoke(o, args); }
+            catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
         }
 
         /// <summary>
