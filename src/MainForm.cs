@@ -49,11 +49,13 @@ namespace MBAACC_Keyboard_Config
 
         private void MainForm_Load(object sender, EventArgs e)
         {
+            FileStream fs = null;
             try
             {
-                // FileMode.Open throws if the file is missing, and the catch below turns that, or
-                // any other read error, into the same message followed by exit.
-                FileStream fs = new FileStream(FilePath, FileMode.Open);
+                // FileMode.Open throws if the file is missing, and the catch below closes the file
+                // if it was opened and turns that, or any other read error, into the same message
+                // followed by exit.
+                fs = new FileStream(FilePath, FileMode.Open);
                 BinaryReader sr = new BinaryReader(fs);
 
                 sr.BaseStream.Seek(Address, SeekOrigin.Begin);
@@ -92,6 +94,7 @@ namespace MBAACC_Keyboard_Config
             }
             catch
             {
+                if (fs != null) fs.Close();
                 // Any failure while reading ends the program, since the form then has no bytes to
                 // show or save.
                 System.Windows.Forms.MessageBox.Show("请确保目标文件夹有足够的读写权限。");
@@ -105,30 +108,40 @@ namespace MBAACC_Keyboard_Config
             FileStream fs = new FileStream(FilePath, FileMode.Open);
             BinaryWriter sw = new BinaryWriter(fs);
 
-            sw.BaseStream.Seek(Address, SeekOrigin.Begin);
-            // Each Tag is parsed as hex text, so "1e" gives 0x1E. Text that is not hex, or is
-            // above ff, throws before the Write call, which leaves the file unchanged.
-            codebyte[1] = Convert.ToByte(txt1p_Up.Tag.ToString(), 16);
-            codebyte[0] = Convert.ToByte(txt1p_Down.Tag.ToString(), 16);
-            codebyte[2] = Convert.ToByte(txt1p_Left.Tag.ToString(), 16);
-            codebyte[3] = Convert.ToByte(txt1p_Right.Tag.ToString(), 16);
-            codebyte[9] = Convert.ToByte(txt1p_Menu.Tag.ToString(), 16);
-            codebyte[4] = Convert.ToByte(txt1p_A.Tag.ToString(), 16);
-            codebyte[5] = Convert.ToByte(txt1p_B.Tag.ToString(), 16);
-            codebyte[6] = Convert.ToByte(txt1p_C.Tag.ToString(), 16);
-            codebyte[7] = Convert.ToByte(txt1p_D.Tag.ToString(), 16);
-            codebyte[8] = Convert.ToByte(txt1p_E.Tag.ToString(), 16);
+            try
+            {
+                sw.BaseStream.Seek(Address, SeekOrigin.Begin);
+                // Each Tag is parsed as hex text, so "1e" gives 0x1E. Text that is not hex, or is
+                // above ff, throws before the Write call; the catch closes the file unchanged and
+                // keeps the form open so the blank key can be set again.
+                codebyte[1] = Convert.ToByte(txt1p_Up.Tag.ToString(), 16);
+                codebyte[0] = Convert.ToByte(txt1p_Down.Tag.ToString(), 16);
+                codebyte[2] = Convert.ToByte(txt1p_Left.Tag.ToString(), 16);
+                codebyte[3] = Convert.ToByte(txt1p_Right.Tag.ToString(), 16);
+                codebyte[9] = Convert.ToByte(txt1p_Menu.Tag.ToString(), 16);
+                codebyte[4] = Convert.ToByte(txt1p_A.Tag.ToString(), 16);
+                codebyte[5] = Convert.ToByte(txt1p_B.Tag.ToString(), 16);
+                codebyte[6] = Convert.ToByte(txt1p_C.Tag.ToString(), 16);
+                codebyte[7] = Convert.ToByte(txt1p_D.Tag.ToString(), 16);
+                codebyte[8] = Convert.ToByte(txt1p_E.Tag.ToString(), 16);
 
-            codebyte[11] = Convert.ToByte(txt2p_Up.Tag.ToString(), 16);
-            codebyte[10] = Convert.ToByte(txt2p_Down.Tag.ToString(), 16);
-            codebyte[12] = Convert.ToByte(txt2p_Left.Tag.ToString(), 16);
-            codebyte[13] = Convert.ToByte(txt2p_Right.Tag.ToString(), 16);
-            codebyte[19] = Convert.ToByte(txt2p_Menu.Tag.ToString(), 16);
-            codebyte[14] = Convert.ToByte(txt2p_A.Tag.ToString(), 16);
-            codebyte[15] = Convert.ToByte(txt2p_B.Tag.ToString(), 16);
-            codebyte[16] = Convert.ToByte(txt2p_C.Tag.ToString(), 16);
-            codebyte[17] = Convert.ToByte(txt2p_D.Tag.ToString(), 16);
-            codebyte[18] = Convert.ToByte(txt2p_E.Tag.ToString(), 16);
+                codebyte[11] = Convert.ToByte(txt2p_Up.Tag.ToString(), 16);
+                codebyte[10] = Convert.ToByte(txt2p_Down.Tag.ToString(), 16);
+                codebyte[12] = Convert.ToByte(txt2p_Left.Tag.ToString(), 16);
+                codebyte[13] = Convert.ToByte(txt2p_Right.Tag.ToString(), 16);
+                codebyte[19] = Convert.ToByte(txt2p_Menu.Tag.ToString(), 16);
+                codebyte[14] = Convert.ToByte(txt2p_A.Tag.ToString(), 16);
+                codebyte[15] = Convert.ToByte(txt2p_B.Tag.ToString(), 16);
+                codebyte[16] = Convert.ToByte(txt2p_C.Tag.ToString(), 16);
+                codebyte[17] = Convert.ToByte(txt2p_D.Tag.ToString(), 16);
+                codebyte[18] = Convert.ToByte(txt2p_E.Tag.ToString(), 16);
+            }
+            catch
+            {
+                fs.Close();
+                MessageBox.Show("保存失败，请重新设置空白的按键。");
+                return;
+            }
 
             // Writes all twenty slots at the offset chosen by the seek, over the block that was
             // read at load.

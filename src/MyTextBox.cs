@@ -66,14 +66,15 @@ namespace MBAACC_Keyboard_Config
         {
             string code;
             // A keystroke's lParam holds the repeat count in its low 16 bits, the scan code in
-            // bits 16-23, the extended-key flag in bit 24 and the Alt context flag in bit 29; the
-            // shift drops the count. W gives lParam 0x00110001, so code is "11"; Up, an extended
-            // key with scan code 48, gives "148".
-            code = (((int)m.LParam - 1) >> 16).ToString("x");
+            // bits 16-23, the extended-key flag in bit 24, the Alt context flag in bit 29 and, on
+            // a repeat while the key is held, the previous-state flag in bit 30; the shift drops
+            // the count and the mask the previous state. W gives lParam 0x00110001, so code is
+            // "11"; Up, an extended key with scan code 48, gives "148".
+            code = (((int)m.LParam - 1) >> 16 & 0x3FFF).ToString("x");
 
             // Extended keys and Alt carry flag bits above the scan code. These cases fold them
             // into the table's single-byte codes: mostly by setting the byte's top bit, as 148
-            // becomes C8, while Num Lock and Alt keep their plain scan code.
+            // becomes C8, while Num Lock and Left Alt keep their plain scan code.
             switch (code)
             {
                 case "148": code = "C8"; break;  //up↑
@@ -85,20 +86,23 @@ namespace MBAACC_Keyboard_Config
                 case "135": code = "B5"; break;
                 case "145": code = "45"; break;  //numlock
                 case "2038": code = "38"; break;  //alt
+                case "2138": code = "B8"; break;  //right alt
                 case "152": code = "D2"; break;  //insert
                 case "153": code = "D3"; break;  //delete
                 case "147": code = "C7"; break;  //home
                 case "14f": code = "CF"; break;  //end
                 case "149": code = "C9"; break;  //pageup
                 case "151": code = "D1"; break;  //pagedown
+                case "15b": code = "DB"; break;  //left win
+                case "15c": code = "DC"; break;  //right win
             }
             // ToString("x") gives lowercase, hence the lowercase labels above; uppercasing here
             // matches the table's form.
             this.Tag = code.ToUpper();
 
-            // The padding test uses the raw value, so a one-digit value such as 1 becomes "01";
-            // mapped codes come from values of 100 hex or more and are never padded.
-            if (((int)m.LParam - 1) >> 16 < 16)
+            // The padding test uses the value before folding, so a one-digit value such as 1
+            // becomes "01"; mapped codes come from values of 100 hex or more and are never padded.
+            if ((((int)m.LParam - 1) >> 16 & 0x3FFF) < 16)
             {
                 this.Tag = "0" + this.Tag;
             }

@@ -305,9 +305,9 @@ namespace MBAACC_Keyboard_Config
                 case 1400832:
                     try
                     {
-                        // This constructor opens the file for reading and writing, so a read-only
-                        // or locked file throws and ends in the default case.
-                        FileStream fs = new FileStream(this.txtPath.Text, FileMode.Open);
+                        // The file is opened for reading only, so a read-only file is detected
+                        // too; a file that cannot be read throws and ends in the default case.
+                        FileStream fs = new FileStream(this.txtPath.Text, FileMode.Open, FileAccess.Read);
                         BinaryReader br = new BinaryReader(fs);
                         br.BaseStream.Seek(1398696, SeekOrigin.Begin);
                         byte code = br.ReadByte();

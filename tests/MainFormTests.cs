@@ -112,22 +112,31 @@ namespace MBAACC_Keyboard_Config.Tests
 
                 for (int i = 0; i < 20; i++)
                     data[Offset + i] = (byte)(0x10 + i);
-                Assert.Equal(data, Ui.Read(path));
+                Assert.Equal(data, File.ReadAllBytes(path));
                 Assert.Equal(new[] { "已成功修改游戏按键！" }, shown);
             });
         }
 
         [Fact]
-        public void SaveOfAKeyWithNoOneByteCodeLeavesTheFileUnchanged()
+        public void SaveOfAKeyWithNoOneByteCodeFailsClosesTheFileAndCanBeRepeated()
         {
             Ui.Run(dir =>
             {
                 string path = Ui.MakeFile(Path.Combine(dir, "game.exe"), 1392640, Offset, Block);
                 byte[] data = File.ReadAllBytes(path);
                 MainForm form = Load(path);
-                MyTextBoxTests.Press(Box(form, 4), 0x015B0001);
-                Assert.Throws<OverflowException>(() => Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick());
-                Assert.Equal(data, Ui.Read(path));
+                MyTextBoxTests.Press(Box(form, 4), 0x015D0001);
+                List<string> shown = new List<string>();
+                using (Ui.CloseModals(shown))
+                    Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick();
+                Assert.Equal(new[] { "保存失败，请重新设置空白的按键。" }, shown);
+
+                MyTextBoxTests.Press(Box(form, 4), 0x00110001);
+                using (Ui.CloseModals(shown))
+                    Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick();
+                data[Offset + 4] = 0x11;
+                Assert.Equal(data, File.ReadAllBytes(path));
+                Assert.Equal("已成功修改游戏按键！", shown.Last());
             });
         }
     }

@@ -19,6 +19,8 @@ namespace MBAACC_Keyboard_Config.Tests
         [InlineData(0x01480001, "C8", "Up(↑)")]
         [InlineData(0x20380001, "38", "Left Alt")]
         [InlineData(0x00020001, "02", "1")]
+        [InlineData(0x21380001, "B8", "Right Alt")]
+        [InlineData(0x40020001, "02", "1")]
         public void AKeyPressRecordsItsCodeAndName(int lParam, string tag, string name)
         {
             Ui.Run(dir =>

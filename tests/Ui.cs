@@ -69,19 +69,6 @@ namespace MBAACC_Keyboard_Config.Tests
         }
 
         /// <summary>
-        /// Reads a file that a failed save may still hold open.
-        /// </summary>
-        public static byte[] Read(string path)
-        {
-            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            {
-                byte[] data = new byte[fs.Length];
-                fs.Read(data, 0, data.Length);
-                return data;
-            }
-        }
-
-        /// <summary>
         /// While the returned timer runs, each message box that opens is closed and its text
         /// recorded in shown; each modal MainForm is passed to onMainForm, then closed.
         /// </summary>
