@@ -29,7 +29,7 @@ namespace MBAACC_Keyboard_Config
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            this.btnSaveAndRunGame = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.grp1p = new System.Windows.Forms.GroupBox();
             this.txt1p_E = new MBAACC_Keyboard_Config.MyTextBox();
             this.txt1p_D = new MBAACC_Keyboard_Config.MyTextBox();
@@ -89,15 +89,15 @@ namespace MBAACC_Keyboard_Config
             this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // btnSaveAndRunGame
+            // btnSave
             // 
-            this.btnSaveAndRunGame.Location = new System.Drawing.Point(480, 584);
-            this.btnSaveAndRunGame.Name = "btnSaveAndRunGame";
-            this.btnSaveAndRunGame.Size = new System.Drawing.Size(75, 23);
-            this.btnSaveAndRunGame.TabIndex = 0;
-            this.btnSaveAndRunGame.Text = "保存键位";
-            this.btnSaveAndRunGame.UseVisualStyleBackColor = true;
-            this.btnSaveAndRunGame.Click += new System.EventHandler(this.btnSaveAndRunGame_Click);
+            this.btnSave.Location = new System.Drawing.Point(480, 584);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 23);
+            this.btnSave.TabIndex = 0;
+            this.btnSave.Text = "保存键位";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // grp1p
             // 
@@ -542,7 +542,7 @@ namespace MBAACC_Keyboard_Config
             this.Controls.Add(this.btnExit);
             this.Controls.Add(this.grp2p);
             this.Controls.Add(this.grp1p);
-            this.Controls.Add(this.btnSaveAndRunGame);
+            this.Controls.Add(this.btnSave);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
@@ -577,7 +577,7 @@ namespace MBAACC_Keyboard_Config
         }
 
         #endregion
-        private System.Windows.Forms.Button btnSaveAndRunGame;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.GroupBox grp1p;
         private System.Windows.Forms.GroupBox grp2p;
         private System.Windows.Forms.Button btnExit;

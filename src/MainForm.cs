@@ -102,7 +102,7 @@ namespace MBAACC_Keyboard_Config
             }
         }
 
-        private void btnSaveAndRunGame_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
 
             FileStream fs = new FileStream(FilePath, FileMode.Open);

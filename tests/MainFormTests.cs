@@ -107,7 +107,7 @@ namespace MBAACC_Keyboard_Config.Tests
                     MyTextBoxTests.Press(Box(form, i), (0x10 + i) << 16 | 1);
                 List<string> shown = new List<string>();
                 using (Ui.CloseModals(shown))
-                    Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick();
+                    Ui.Get<Button>(form, "btnSave").PerformClick();
 
                 for (int i = 0; i < 20; i++)
                     data[Offset + i] = (byte)(0x10 + i);
@@ -127,12 +127,12 @@ namespace MBAACC_Keyboard_Config.Tests
                 MyTextBoxTests.Press(Box(form, 4), 0x015D0001);
                 List<string> shown = new List<string>();
                 using (Ui.CloseModals(shown))
-                    Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick();
+                    Ui.Get<Button>(form, "btnSave").PerformClick();
                 Assert.Equal(new[] { "保存失败，请重新设置空白的按键。" }, shown);
 
                 MyTextBoxTests.Press(Box(form, 4), 0x00110001);
                 using (Ui.CloseModals(shown))
-                    Ui.Get<Button>(form, "btnSaveAndRunGame").PerformClick();
+                    Ui.Get<Button>(form, "btnSave").PerformClick();
                 data[Offset + 4] = 0x11;
                 Assert.Equal(data, File.ReadAllBytes(path));
                 Assert.Equal("已成功修改游戏按键！", shown.Last());
