@@ -241,7 +241,7 @@ namespace MBAACC_Keyboard_Config
                 // A missing file, a missing path attribute or a saved path whose file no longer
                 // exists all throw and end in the empty catch, which leaves the prompt text and no
                 // selection.
-                this.txtPath.Text = root.Attributes["path"].Value.ToString();
+                this.txtPath.Text = root.Attributes["path"].Value;
                 VersionDetection();
             }
             catch { }
@@ -317,7 +317,7 @@ namespace MBAACC_Keyboard_Config
                         // The byte plus one becomes the combo index: a byte of 3 selects index 4,
                         // the Rev.1.3 entry. A byte above 4 gives an index past the six items,
                         // which throws and is handled as an unknown version.
-                        this.cmbVersion.SelectedIndex = Convert.ToInt32(code) + 1;
+                        this.cmbVersion.SelectedIndex = code + 1;
                         this.lblVersionDetection.Text = "您当前选择的程序版本是" + this.cmbVersion.SelectedItem.ToString();
                     }
                     catch { goto default; }
