@@ -70,7 +70,8 @@ namespace MBAACC_Keyboard_Config
             // a repeat while the key is held, the previous-state flag in bit 30; the shift drops
             // the count and the mask the previous state. W gives lParam 0x00110001, so code is
             // "11"; Up, an extended key with scan code 48, gives "148".
-            code = (((int)m.LParam - 1) >> 16 & 0x3FFF).ToString("x");
+            int scan = ((int)m.LParam - 1) >> 16 & 0x3FFF;
+            code = scan.ToString("x");
 
             // Extended keys and Alt carry flag bits above the scan code. These cases fold them
             // into the table's single-byte codes: mostly by setting the byte's top bit, as 148
@@ -102,7 +103,7 @@ namespace MBAACC_Keyboard_Config
 
             // The padding test uses the value before folding, so a one-digit value such as 1
             // becomes "01"; mapped codes come from values of 100 hex or more and are never padded.
-            if ((((int)m.LParam - 1) >> 16 & 0x3FFF) < 16)
+            if (scan < 16)
             {
                 this.Tag = "0" + this.Tag;
             }
